@@ -138,7 +138,7 @@ namespace VRRS100.Info
 			public long							RequiredWordsCount;
 
 			/// <summary>
-			/// -1 marks a score as not yet measured; for stereo, the per-channel counts start at 0
+			/// -1 marks a score as not yet measured; for mono, the per-channel counts start at 0
 			/// instead.
 			/// </summary>
 			public void Init(bool stereo)
@@ -148,14 +148,14 @@ namespace VRRS100.Info
 				SpeakingSpeed						= -1.0f;
 
 				// 1チャネルの場合はこちらが流れてくるので0を設定する
-				if (stereo) {
+				if (!stereo) {
 					CoveringCount					= 0.0f;
 					AizuchiCount					= 0.0f;
 					NGWordsCount					= 0;
 					RequiredWordsCount				= 0;
 				} else {
-					// In the non-stereo branch the counts stay -1, the same not-measured marker as
-					// the other scores.
+					// For stereo the counts stay -1, the same not-measured marker as the other
+					// scores.
 					CoveringCount					= -1.0f;
 					AizuchiCount					= -1.0f;
 					NGWordsCount					= -1;

@@ -32,6 +32,13 @@ namespace VRRS100.Json
         public string Type { get; set; }
     }
 
+    [JsonObject("contexts")]
+    public class RubyResponse_Context
+    {
+        [JsonProperty("n-best")]
+        public RubyResponse_Context_NBest[] NBest { get; set; }
+    }
+
     [JsonObject("n-best")]
     public class RubyResponse_Context_NBest
     {
